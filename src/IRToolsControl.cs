@@ -161,6 +161,8 @@ namespace IRToolsLibrary
             this.IR_PointToPoint.Enabled = enable;
             this.IR_Color.Enabled = enable;
             this.IRObj_Clear.Enabled = enable;
+            this.IR_Sound.Enabled = enable;
+            this.IR_Txt.Enabled = enable;
 
         }
         /// <summary>

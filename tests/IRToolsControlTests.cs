@@ -117,15 +117,14 @@ namespace IRToolsLibrary.Tests
         }
 
         [Fact]
-        public void EnableAllControlSwitchesTheMeasuringToolsColorAndClear()
+        public void EnableAllControlSwitchesEveryShownButton()
         {
-            string[] reached = measuring.Concat(new[] { "IR_Color", "IRObj_Clear" }).ToArray();
             tools.EnableAllControl = false;
             Assert.False(tools.EnableAllControl);
-            Assert.All(reached, name => Assert.False(Find(name).Enabled, name));
+            Assert.All(shown, name => Assert.False(Find(name).Enabled, name));
             tools.EnableAllControl = true;
             Assert.True(tools.EnableAllControl);
-            Assert.All(reached, name => Assert.True(Find(name).Enabled, name));
+            Assert.All(shown, name => Assert.True(Find(name).Enabled, name));
         }
 
         [Fact]
