@@ -29,7 +29,7 @@ namespace IRToolsLibrary
         /// <summary>
         /// Starts true to match the buttons, which are enabled when created.
         /// </summary>
-        private bool enanleCon = true;
+        private bool enableAllControl = true;
         public IRToolsControl()
         {
             InitializeComponent();
@@ -140,12 +140,12 @@ namespace IRToolsLibrary
         /// </summary>
         public bool EnableAllControl
         {
-            get { return enanleCon; }
+            get { return enableAllControl; }
             set
             {
                 // The stored flag is what the getter returns. EnableControl never updates it, so
                 // it can differ from a button's real Enabled state.
-                enanleCon = value;
+                enableAllControl = value;
                 enableControl(value);
             }
         }
